@@ -1,6 +1,7 @@
 [System.Serializable]
 public partial class ImageButtonDemo : UnityEngine.MonoBehaviour
 {
+    public UnityEngine.Texture btnTexture;
     public void OnGUI()
     {
         // OnGUI runs once per GUI event, so this error repeats until a texture is set.
